@@ -1,0 +1,6 @@
+namespace MfaLib
+{
+	public class MfaLibType
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace MtLib
+{
+	public class MtLibType
+	{
+	}
+}
