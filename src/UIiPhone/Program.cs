@@ -8,8 +8,8 @@ namespace UI.iPhone
     {
         private static void Main(string[] args)
         {
-            MfaLibType mfaLibType = new MfaLibType();
-            MtLibType mtLibType = new MtLibType();
+            new MfaLibType();
+            new MtLibType();
 
             UIApplication.Main(args);
         }
